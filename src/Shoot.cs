@@ -1,0 +1,36 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Shoot : MonoBehaviour
+{
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		// GetKeyDown fires only on the frame the key is pressed, so holding D spawns one bolt per
+		// press.
+		if (Input.GetKeyDown("d"))
+		{
+			GameObject laser = new GameObject("Laser", typeof(CapsuleCollider), typeof(MeshFilter), typeof(MeshRenderer), typeof(Rigidbody), typeof(Light));
+			laser.GetComponent<CapsuleCollider>().height = 1.5F;
+			laser.GetComponent<CapsuleCollider>().radius = 0.05F;
+			// Direction 1 is the Y axis, making the capsule stand upright while it travels along
+			// X.
+			laser.GetComponent<CapsuleCollider>().direction = 1;
+			laser.transform.position = GameObject.Find("Player").transform.position;
+			laser.GetComponent<Rigidbody>().velocity = new Vector3(100, 0, 0);
+			// Without this the bolt would drop under gravity.
+			laser.GetComponent<Rigidbody>().useGravity = false;
+			laser.GetComponent<Light>().color = new Vector4(1, 0, 0, 1);
+			laser.GetComponent<Light>().intensity = 100;
+			laser.GetComponent<Light>().range = 100;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}
