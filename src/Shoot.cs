@@ -17,9 +17,8 @@ public class Shoot : MonoBehaviour
 			GameObject laser = new GameObject("Laser", typeof(CapsuleCollider), typeof(MeshFilter), typeof(MeshRenderer), typeof(Rigidbody), typeof(Light));
 			laser.GetComponent<CapsuleCollider>().height = 1.5F;
 			laser.GetComponent<CapsuleCollider>().radius = 0.05F;
-			// Direction 1 is the Y axis, making the capsule stand upright while it travels along
-			// X.
-			laser.GetComponent<CapsuleCollider>().direction = 1;
+			// Direction 0 is the X axis, so the capsule lies along its flight.
+			laser.GetComponent<CapsuleCollider>().direction = 0;
 			laser.transform.position = GameObject.Find("Player").transform.position;
 			laser.GetComponent<Rigidbody>().velocity = new Vector3(100, 0, 0);
 			// Without this the bolt would drop under gravity.
