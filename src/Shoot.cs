@@ -26,6 +26,7 @@ public class Shoot : MonoBehaviour
 			laser.GetComponent<Light>().color = new Vector4(1, 0, 0, 1);
 			laser.GetComponent<Light>().intensity = 100;
 			laser.GetComponent<Light>().range = 100;
+			Destroy(laser, 2);
 		}
 	}
 

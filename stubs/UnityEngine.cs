@@ -9,6 +9,7 @@ namespace UnityEngine;
 
 public class MonoBehaviour
 {
+	public static void Destroy(GameObject gone, float seconds) => gone.lifetime = seconds;
 }
 
 public class Transform
@@ -21,6 +22,7 @@ public class GameObject
 	public static List<GameObject> scene = new();
 	public string name;
 	public Transform transform = new();
+	public float? lifetime;
 	private object[] components;
 
 	public GameObject(string name, params Type[] components)
